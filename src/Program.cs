@@ -44,5 +44,11 @@ namespace CustomProcess
                     return 1;
                 }
         }
+
+        static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            // Like any exception in Main, a Windows Forms thread's exception ends the process with code 1.
+            Environment.Exit(1);
+        }
     }
 }
